@@ -14,11 +14,7 @@ public class FTReportGridUC : GridView
         DataSource = dataSource;
         DataBind();
     }
-    protected override void OnRowDataBound(GridViewRowEventArgs e)
-    {
-        base.OnRowDataBound(e);
-        if (gvRowEvent != null) gvRowEvent(this, e);
-    }
+    protected override void OnRowDataBound(GridViewRowEventArgs e) { if (gvRowEvent != null) gvRowEvent(this, e); }
 }
 namespace FT
 {
